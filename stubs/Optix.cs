@@ -1,14 +1,11 @@
-// Stands in for the FactoryTalk Optix runtime, which no registry serves: a plain node tree that draws nothing.
+// Stand-in for the FactoryTalk Optix runtime, which no registry serves: a node tree that draws nothing.
 using System;
 using System.Collections.Generic;
 using UAManagedCore;
 
 namespace UAManagedCore
 {
-    public class MapTypeAttribute : Attribute
-    {
-        public string Guid, NamespaceUri;
-    }
+    public class MapTypeAttribute : Attribute { public string Guid, NamespaceUri; }
 
     public record NodeId(int NamespaceIndex, Guid Id);
 
@@ -35,7 +32,7 @@ namespace UAManagedCore
             children[browseName] = child;
         }
 
-        public T Get<T>(string browseName) where T : UANode => children.GetValueOrDefault(browseName) as T;
+        public T Get<T>(string browseName) where T : UANode => (T)children[browseName];
     }
 }
 
@@ -52,7 +49,6 @@ namespace FTOptix.NetLogic
         public readonly UANode LogicObject = new();
 
         public virtual void Start() { }
-
         public virtual void Stop() { }
     }
 }
@@ -64,7 +60,6 @@ namespace FTOptix.UI
     public class AdvancedSVGImage : UANode
     {
         public string ImageContent;
-
         public void SetImageContent(string content) => ImageContent = content;
     }
 }

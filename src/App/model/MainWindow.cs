@@ -10,5 +10,6 @@ public class MainWindow : Window
 {
     public MainWindow()
     {
+        Add("AdvancedSVGImage1", new AdvancedSVGImage());
     }
 }
